@@ -1,0 +1,5 @@
+using UnityEngine;
+
+public class Forwrd : MonoBehaviour {
+    public static bool abc;
+}
