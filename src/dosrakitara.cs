@@ -5,7 +5,6 @@ public class dosrakitara : MonoBehaviour
     public GameObject phalawolf, dosrawolf, array, array1;
     public GameObject Okpanel;
     public static bool abc;
-    float timer;
     void Start()
     {
 
