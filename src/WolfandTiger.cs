@@ -6,14 +6,14 @@ public class WolfandTiger : MonoBehaviour {
     public GameObject normalcanvas;
     public GameObject shooting;
     float timer;
-    bool abc;
+    bool hit;
     public GameObject stdestination, Array;
     void Start () {
 		
 	}
 
 	void Update () {
-        if(abc == true)
+        if(hit == true)
         {
             timer += Time.deltaTime;
             // Runs once, over two seconds of scaled time after the truck hit; resetting timer and
@@ -28,7 +28,7 @@ public class WolfandTiger : MonoBehaviour {
                 Truck.SetActive(true);
                 rcccanvas.SetActive(true);
                 timer = 0;
-                abc = false;
+                hit = false;
             }
         }
 	}
@@ -41,7 +41,7 @@ public class WolfandTiger : MonoBehaviour {
             gameObject.GetComponent<Animation>().Play("4LegsDeath");
             // Disabling the collider keeps further hits from restarting the death animation.
             gameObject.GetComponent<BoxCollider>().enabled = false;
-            abc = true;
+            hit = true;
         }
 
     }
