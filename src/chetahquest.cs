@@ -3,7 +3,7 @@ using UnityEngine;
 public class chetahquest : MonoBehaviour {
     public GameObject chetah;
     public GameObject truck,truck2;
-    bool abc;
+    bool entered;
     float timer;
     public GameObject rcccanvas,normalcanvas,shooting,aftershooting;
     void Start () {
@@ -11,7 +11,7 @@ public class chetahquest : MonoBehaviour {
 	}
 	
 	void Update () {
-		if(abc == true)
+		if(entered == true)
         {
             timer += Time.deltaTime;
             if(timer > 2.0f)
@@ -22,7 +22,7 @@ public class chetahquest : MonoBehaviour {
                 aftershooting.SetActive(true);
                 rcccanvas.SetActive(true);
                 // Clearing the flag stops the swap repeating every frame.
-                abc = false;
+                entered = false;
                 timer = 0;
             }
         }
@@ -35,7 +35,7 @@ public class chetahquest : MonoBehaviour {
         if(col.gameObject.tag == "Lion")
         {
             normalcanvas.SetActive(false);
-            abc = true;
+            entered = true;
             chetah.GetComponent<CharacterController>().radius = 0.19f;
         }
       
